@@ -4,7 +4,7 @@ namespace PS3Form
     using System.Drawing;
     using BindingKey;
     using Silder;
-    using PS3Form.Properties;
+    using global::PS3Form.Properties;
     public class PS3Form : UserControl
     {
         public Label[] guideLabels;

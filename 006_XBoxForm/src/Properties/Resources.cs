@@ -1,0 +1,14 @@
+namespace XBoxForm.Properties {
+    /// <summary>
+    /// The page's images, embedded from Resources.resx.
+    /// </summary>
+    internal class Resources {
+        private static System.Resources.ResourceManager resourceManager = new System.Resources.ResourceManager( typeof( Resources ) );
+
+        internal static System.Drawing.Bitmap XBOX_ONE {
+            get {
+                return ( System.Drawing.Bitmap )resourceManager.GetObject( "XBOX_ONE" );
+            }
+        }
+    }
+}
