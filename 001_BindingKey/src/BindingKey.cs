@@ -28,6 +28,7 @@ namespace BindingKey {
             labelKey.BackColor = Color.White;
             labelKey.BorderStyle = BorderStyle.FixedSingle;
             labelKey.Location = new Point(0, 0);
+            labelKey.Margin = new Padding(0);
             labelKey.Size = new Size(100, 24);
             labelKey.TextAlign = ContentAlignment.MiddleCenter;
             Controls.Add(labelKey);

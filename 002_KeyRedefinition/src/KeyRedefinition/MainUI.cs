@@ -121,8 +121,8 @@ namespace KeyRedefinition
 
             loadDataTimer = new System.Windows.Forms.Timer();
             loadDataTimer.Tick += LoadDataTimer_Tick;
-            deviceWatchTimer.Interval = 500;
-            deviceWatchTimer.Enabled = true;
+            loadDataTimer.Interval = 500;
+            loadDataTimer.Enabled = true;
 
             // Selects the Xbox page and queues its first load. This also sets deviceFormCommon,
             // which happens before any timer tick can reach the label code.
