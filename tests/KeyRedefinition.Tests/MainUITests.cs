@@ -239,8 +239,9 @@ namespace KeyRedefinition.Tests
             Ui.Call(sensitivity, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, sensitivity.Width, 5, 0));
             Assert.Equal("255", Page().labelMouseSensitivity.Text);
             Ui.Call(Page().silderFormDeadZone, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, Page().silderFormDeadZone.Width / 2, 5, 0));
-            Assert.Equal(Page().silderFormDeadZone.posValue.ToString(), Page().labelDeadZone.Text);
-            Assert.InRange(Page().silderFormDeadZone.posValue, 120, 135);
+            int deadZone = Page().silderFormDeadZone.posValue;
+            Assert.Equal(deadZone.ToString(), Page().labelDeadZone.Text);
+            Assert.InRange(deadZone, 120, 135);
         }
 
         [Fact]
