@@ -1,5 +1,6 @@
 // Stand-in for the USB HID layer and the adapter behind it, which these machines do not have.
-// The adapter is the text file that HID_STANDIN names: it is plugged in while the file exists.
+// The adapter is the text file that HID_STANDIN names: it is plugged in while the file exists,
+// and an opened device holds a handle on it until it is closed.
 // Its first line is the firmware version (four hex digits, e.g. 011B); the lines after it are
 // what the adapter keeps: "mode=bootloader" while it runs its bootloader, "keys<mode>=" and
 // "deadzone=" with the hex bytes that SET_KEYS and SET_DEADZONE last stored.
@@ -22,6 +23,7 @@ namespace usb_utils
         public HidCaps caps = new HidCaps();
 
         private string path;
+        private FileStream handle;
         private bool bootloader;
         private Dictionary<string, string> state = new Dictionary<string, string>();
         private byte[] answer = null;
@@ -47,8 +49,8 @@ namespace usb_utils
         }
 
         /// <summary>
-        /// Reads the adapter's state. A file that is gone leaves vid and pid at 0, as a failed
-        /// open would.
+        /// Takes a handle on the adapter and reads its state. A file that is gone leaves vid and
+        /// pid at 0, as a failed open would.
         /// </summary>
         public void open()
         {
@@ -56,6 +58,12 @@ namespace usb_utils
             {
                 return;
             }
+            handle = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite | FileShare.Delete);
+            load();
+        }
+
+        private void load()
+        {
             string[] lines = File.ReadAllLines(path);
             version = Convert.ToInt32(lines[0].Trim(), 16);
             state.Clear();
@@ -75,6 +83,11 @@ namespace usb_utils
 
         public void close()
         {
+            if (handle != null)
+            {
+                handle.Close();
+                handle = null;
+            }
             answer = null;
         }
 
@@ -146,7 +159,7 @@ namespace usb_utils
             {
                 return false;
             }
-            open();
+            load();
             byte[] payload = new byte[report.Length - 2];
             Array.Copy(report, 2, payload, 0, payload.Length);
             switch ((DalreriaDevice.HidCmd)report[1])

@@ -2,8 +2,9 @@
  * Stand-in for the two Windows profile functions that Utils.IniHelper calls from kernel32,
  * which these machines do not have. Built as libkernel32.so beside the program, where Mono
  * finds "kernel32". It reads and writes plain INI files: [section] lines, then key=value lines.
- * Backslashes in the file's path stand for '/'. The listing and deleting forms (a null section,
- * key or value) are not supported and return 0.
+ * Backslashes in the file's path stand for '/'. A null section lists the section names and a
+ * null key the section's key names; the deleting forms (a null key or value in a write) are not
+ * supported and return 0.
  */
 #include <stdio.h>
 #include <stdlib.h>
@@ -57,14 +58,46 @@ static int key_matches(const char *line, const char *key, char **value)
     return 1;
 }
 
+/* The names that a listing gives: each ends in a zero and one more zero ends them; names that
+   do not fit the buffer are left out. Returns their length without the last zero. */
+static int list_names(const char *section, char *buffer, int size, const char *path)
+{
+    char line[LINE_MAX_LEN];
+    int len = 0, inside = 0;
+    FILE *f = fopen(path, "r");
+    while (f != NULL && fgets(line, sizeof line, f)) {
+        char copy[LINE_MAX_LEN], *header, *eq, *name = NULL;
+        snprintf(copy, sizeof copy, "%s", line);
+        if ((header = section_of(copy)) != NULL) {
+            inside = section != NULL && strcasecmp(header, section) == 0;
+            if (section == NULL)
+                name = header;
+        } else if (inside && (eq = strchr(line, '=')) != NULL) {
+            *eq = '\0';
+            name = trim(line);
+        }
+        int n = name ? (int)strlen(name) + 1 : 0;
+        if (n > 0 && len + n < size) {
+            memcpy(buffer + len, name, n);
+            len += n;
+        }
+    }
+    if (f != NULL)
+        fclose(f);
+    buffer[len] = '\0';
+    return len;
+}
+
 int GetPrivateProfileString(const char *section, const char *key, const char *def,
                             char *buffer, int size, const char *file)
 {
-    if (section == NULL || key == NULL || size <= 0)
+    if (size <= 0)
         return 0;
     const char *found = def ? def : "";
     char path[LINE_MAX_LEN], line[LINE_MAX_LEN], value[LINE_MAX_LEN];
     unix_path(file, path, sizeof path);
+    if (section == NULL || key == NULL)
+        return list_names(section, buffer, size, path);
     FILE *f = fopen(path, "r");
     if (f != NULL) {
         int inside = 0;
