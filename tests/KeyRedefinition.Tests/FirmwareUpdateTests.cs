@@ -66,12 +66,18 @@ namespace KeyRedefinition.Tests
         }
 
         [Fact]
-        public void AutoUpdate_GoesThroughTheBootloaderToTheNewVersion()
+        public void AutoUpdate_GoesThroughTheBootloaderToTheNewVersion_OnceThoughClickedTwice()
         {
             uint checksum;
             Ui.Plug("011B");
             Open(Firmware(0x2406CC01, out checksum));
-            Assert.Equal(new[] { "Update Successful!" }, Ui.Answer(form.firmwareUpdateThread));
+            Assert.Equal(new[] { "Update Successful!" }, Ui.Answer(() =>
+            {
+                Ui.Click(Control<Button>("buttonAutoUpdate"));
+                Ui.Pump(500);
+                Ui.Click(Control<Button>("buttonAutoUpdate"));
+                Ui.Pump(10000);
+            }));
             Assert.Equal(new[] { "011C" }, File.ReadAllLines(Ui.Device));
             Assert.Equal(100, Control<ProgressBar>("progressBar").Value);
             Assert.Equal("Firmware Update", form.Text);

@@ -29,6 +29,7 @@ namespace KeyRedefinition
         private Label labelFileChecksum;
         private Label labelFirmwareVersion;
         UpdateUi updateUi;
+        System.Threading.Thread updateThread;
 
         const int FILE_DEVICE_TYPE_DN_DONGLE = 0x2403CC01;
         const int FILE_DEVICE_TYPE_DN_GAMEPAD = 0x2406CC01;
@@ -542,10 +543,12 @@ namespace KeyRedefinition
 
         private void ButtonAutoUpdate_Click(object sender, EventArgs e)
         {
-            // The update runs off the UI thread, so its Sleep calls do not freeze the form.
+            // The update runs off the UI thread, so its Sleep calls do not freeze the form. A click
+            // while it runs starts no second one.
+            if (updateThread != null && updateThread.IsAlive) return;
             System.Threading.ThreadStart start = new System.Threading.ThreadStart(firmwareUpdateThread);
-            System.Threading.Thread thread = new System.Threading.Thread(start);
-            thread.Start();
+            updateThread = new System.Threading.Thread(start);
+            updateThread.Start();
         }
         #endregion
     }
