@@ -179,6 +179,18 @@ namespace KeyRedefinition.Tests
             Ui.Click(Page().labelDefault);
             Assert.Equal(Keys.W, Xbox()[ValKeys.VAL_L_STICK_Y_UP].bindings);
             Assert.Equal(Keys.LButton, Xbox()[ValKeys.VAL_STICK_RZ].bindings);
+
+            // Without its defaults file the page keeps its keys.
+            File.Move("default_xbox.bin", "default_xbox.bin.away");
+            try
+            {
+                Ui.Click(Page().labelDefault);
+                Assert.Equal(Keys.W, Xbox()[ValKeys.VAL_L_STICK_Y_UP].bindings);
+            }
+            finally
+            {
+                File.Move("default_xbox.bin.away", "default_xbox.bin");
+            }
         }
 
         [Fact]

@@ -575,6 +575,11 @@ namespace KeyRedefinition
                 default:
                     return false;
             }
+            // With no device reply and no defaults file the page keeps what it shows.
+            if (data == null)
+            {
+                return false;
+            }
 
             // The key table starts at index 2 for a device reply and at index 1 for a defaults
             // file, with one byte per slot in slot order. Empty slots still use up their byte so
