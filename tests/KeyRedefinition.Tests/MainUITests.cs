@@ -108,6 +108,15 @@ namespace KeyRedefinition.Tests
             Ui.Handler(ui, "DeviceWatchTimer_Tick");
             Assert.Equal("Firmware Ver: 1.1C", Page().labelFirmwareVersion.Text);
 
+            // Polling keeps open at most the adapter that it found last, and none in its bootloader.
+            Ui.Handler(ui, "DeviceWatchTimer_Tick");
+            Ui.Handler(ui, "DeviceWatchTimer_Tick");
+            Assert.Equal(1, Ui.Handles());
+            File.AppendAllText(Ui.Device, "mode=bootloader\n");
+            Ui.Handler(ui, "DeviceWatchTimer_Tick");
+            Ui.Handler(ui, "DeviceWatchTimer_Tick");
+            Assert.Equal(0, Ui.Handles());
+
             Ui.Unplug();
             Ui.Handler(ui, "DeviceWatchTimer_Tick");
             Assert.Equal("", Page().labelFirmwareVersion.Text);

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -37,6 +39,18 @@ namespace KeyRedefinition.Tests
         public static void Unplug()
         {
             File.Delete(Device);
+        }
+
+        [DllImport("libc")]
+        static extern int readlink(string path, byte[] buffer, int size);
+
+        /// <summary>
+        /// How many handles this process holds open on the stand-in adapter.
+        /// </summary>
+        public static int Handles()
+        {
+            byte[] target = new byte[4096];
+            return Directory.GetFiles("/proc/self/fd").Count(fd => Encoding.UTF8.GetString(target, 0, Math.Max(0, readlink(fd, target, target.Length))) == Device);
         }
 
         public static object Call(object target, string method, params object[] args)

@@ -21,8 +21,8 @@ namespace KeyRedefinition
         public int target_pid = 0x0101;
         /// <summary>
         /// Returns the first HID device matching target_vid/target_pid whose output report is 65
-        /// bytes, already opened. A match with any other report length is closed and skipped.
-        /// Returns null when none is found.
+        /// bytes, already opened. Every other device is closed and skipped. Returns null when none
+        /// is found.
         /// </summary>
         DalreriaDevice getDalreriaDevice()
         {
@@ -40,6 +40,9 @@ namespace KeyRedefinition
                     {
                         dalreriaDevice.close();                        
                     }
+                }else
+                {
+                    dalreriaDevice.close();
                 }
             }
             return null;
@@ -157,6 +160,11 @@ namespace KeyRedefinition
             // edge, or when a refresh was requested.
             if (checkUsbDeviceEnable)
             {
+                // The last tick's device is closed before the scan opens the next.
+                if (dalreriaDevice != null)
+                {
+                    dalreriaDevice.close();
+                }
                 dalreriaDevice = getDalreriaDevice();
 
                 if (dalreriaDevice != null && dalreriaDeviceLast == null)
