@@ -108,6 +108,8 @@ namespace KeyRedefinition.Tests
             Assert.True(ini.setValue("Extra", "Key", "v"));
             Assert.Equal(new[] { "[Config]", "Title=New", "ShowHelp=FALSE", "Port=3", "[Other]", "Title=Kept", "[Extra]", "Key=v" }, File.ReadAllLines(path));
             Assert.Equal("Kept", ini.getValue("Other", "Title"));
+            Assert.Equal(new[] { "Config", "Other", "Extra" }, ini.getSections());
+            Assert.Equal(new[] { "Title", "ShowHelp", "Port" }, ini.getKeys("Config"));
             Assert.Null(ini.getValue("Config", "Missing"));
 
             // Longer values come back cut to the 1024-character buffer.

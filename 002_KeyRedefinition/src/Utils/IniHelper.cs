@@ -50,8 +50,8 @@ namespace Utils
                 return null;
             }
 
-            char[] buf = new char[resultSize];
-            Marshal.Copy(pReturnedString, buf, 0, resultSize);
+            // The ANSI import wrote bytes, read back as an ANSI string with its zeros.
+            char[] buf = Marshal.PtrToStringAnsi(pReturnedString, resultSize).ToCharArray();
             StringBuilder sb = new StringBuilder();
             List<string> list = new List<string>();
             // Each zero character closes one name. Text after the last zero is never added.
@@ -90,8 +90,8 @@ namespace Utils
                 return null;
             }
            
-            char[] buf = new char[resultSize];
-            Marshal.Copy(pReturnedString, buf, 0, resultSize);
+            // The ANSI import wrote bytes, read back as an ANSI string with its zeros.
+            char[] buf = Marshal.PtrToStringAnsi(pReturnedString, resultSize).ToCharArray();
             StringBuilder sb = new StringBuilder();
             List<string> list = new List<string>();
             for (int i = 0; i < buf.Length; i++)
