@@ -118,8 +118,8 @@ int GetPrivateProfileString(const char *section, const char *key, const char *de
     return (int)strlen(buffer);
 }
 
-long WritePrivateProfileString(const char *section, const char *key, const char *value,
-                               const char *file)
+int WritePrivateProfileString(const char *section, const char *key, const char *value,
+                              const char *file)
 {
     if (section == NULL || key == NULL || value == NULL)
         return 0;

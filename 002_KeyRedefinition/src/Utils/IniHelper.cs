@@ -23,7 +23,7 @@ namespace Utils
 
 
         [DllImport("kernel32")]
-        private static extern long WritePrivateProfileString(string mpAppName, string mpKeyName, string mpDefault, string mpFileName);
+        private static extern int WritePrivateProfileString(string mpAppName, string mpKeyName, string mpDefault, string mpFileName);
 
         public IniHelper(string filepath)
         {
