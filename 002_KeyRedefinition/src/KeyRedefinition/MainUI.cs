@@ -649,7 +649,7 @@ namespace KeyRedefinition
             int spos = 0;
             if(deadZoneData != null)
             {
-                spos = (deadZoneData[2] & 0xFF) + ((deadZoneData[3] & 0xFF00) >> 8);
+                spos = (deadZoneData[2] & 0xFF) + ((deadZoneData[3] & 0xFF) << 8);
             }
             deviceFormCommon.silderFormDeadZone.setPosValue(spos);
             return true;
