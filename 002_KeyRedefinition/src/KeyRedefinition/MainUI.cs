@@ -150,6 +150,7 @@ namespace KeyRedefinition
             {
                 data = dalreriaDevice.dalreriaReadKeys(loadDeviceType);
                 deadZoneData = dalreriaDevice.dalreriaReadDeadZone();
+                dalreriaDevice.close();
             }
             loadKeys(loadDeviceType, data, deadZoneData);
         }
@@ -311,6 +312,7 @@ namespace KeyRedefinition
             {
                 data = dalreriaDevice.dalreriaReadKeys(deviceType);
                 deadZoneData = dalreriaDevice.dalreriaReadDeadZone();
+                dalreriaDevice.close();
             }
             if (data != null)
             {
@@ -787,6 +789,7 @@ namespace KeyRedefinition
                     MessageBox.Show(this, "写入数据失败");
                     isFront = true;
                 }
+                dalreriaDevice.close();
 
             }
         }
