@@ -357,6 +357,7 @@ namespace KeyRedefinition
 
         public void firmwareUpdateThread()
         {
+            DalreriaDevice device = null;
             try
             {
                 updateUi.ControlSetText(buttonAutoUpdate, "Updating");
@@ -391,7 +392,6 @@ namespace KeyRedefinition
 
                 #region 1 先获取设备句柄及工作模式
                 updateProgress(5);
-                DalreriaDevice device = null;
                 DeviceWorkMode mode = getDalreriaDeviceAndMode(out device);
                 if (mode == DeviceWorkMode.Unknown)
                 {
@@ -407,6 +407,10 @@ namespace KeyRedefinition
                     for (n = 0; n < 30; n++)
                     {
                         System.Threading.Thread.Sleep(1000);
+                        if (device != null)
+                        {
+                            device.close();
+                        }
                         mode = getDalreriaDeviceAndMode(out device);
                         if (mode == DeviceWorkMode.BootloaderMode)
                         {
@@ -481,6 +485,10 @@ namespace KeyRedefinition
                             System.Threading.Thread.Sleep(1000);
                             // After a failed try this rescans to reopen the device. If nothing is
                             // found, device becomes null and the next try counts as failed.
+                            if (device != null)
+                            {
+                                device.close();
+                            }
                             getDalreriaDeviceAndMode(out device);
                         }
                         else
@@ -531,8 +539,12 @@ namespace KeyRedefinition
             }
             finally
             {
-                // Runs on every exit, including the early returns, so the button and title always
-                // return to idle.
+                // Runs on every exit, including the early returns, so the device is closed and the
+                // button and title always return to idle.
+                if (device != null)
+                {
+                    device.close();
+                }
                 updateUi.ControlSetText(buttonAutoUpdate, "Auto Update");
                 buttonAutoUpdate.ForeColor = System.Drawing.Color.White;
 
