@@ -197,6 +197,11 @@ namespace KeyRedefinition
         }
         private string getFileDeviceTypeString(byte[] fileData)
         {
+            // A file too short to hold the type ID is of no known type.
+            if (fileData.Length < FILE_TYPE_INFO_OFFSET + 4)
+            {
+                return null;
+            }
             uint deviceType = getFileDeviceType(fileData);
             if (deviceType == FILE_DEVICE_TYPE_DN_DONGLE)
             {
