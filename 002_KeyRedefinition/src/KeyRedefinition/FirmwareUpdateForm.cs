@@ -366,7 +366,7 @@ namespace KeyRedefinition
             try
             {
                 updateUi.ControlSetText(buttonAutoUpdate, "Updating");
-                buttonAutoUpdate.ForeColor = System.Drawing.Color.Red;
+                updateUi.ControlSetForeColor(buttonAutoUpdate, System.Drawing.Color.Red);
 
                 String filepath = textBoxFilepath.Text;
                 // The box stays empty until a file has passed the type check.
@@ -551,7 +551,7 @@ namespace KeyRedefinition
                     device.close();
                 }
                 updateUi.ControlSetText(buttonAutoUpdate, "Auto Update");
-                buttonAutoUpdate.ForeColor = System.Drawing.Color.White;
+                updateUi.ControlSetForeColor(buttonAutoUpdate, System.Drawing.Color.White);
 
                 updateUi.ControlSetText(this, "Firmware Update");
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace KeyRedefinition
@@ -11,25 +12,28 @@ namespace KeyRedefinition
     {
         public void ControlSetText(Control control, string text)
         {
-            if (control.InvokeRequired)
-            {
-                control.Invoke(new Action(() => control.Text = text));
-            }
-            else
-            {
-                control.Text = text;
-            }
+            onControlThread(control, () => control.Text = text);
+        }
+
+        public void ControlSetForeColor(Control control, Color color)
+        {
+            onControlThread(control, () => control.ForeColor = color);
         }
 
         public void ProgressBarSetPos(ProgressBar progressBar, int pos)
         {
-            if (progressBar.InvokeRequired)
+            onControlThread(progressBar, () => progressBar.Value = pos);
+        }
+
+        private void onControlThread(Control control, Action change)
+        {
+            if (control.InvokeRequired)
             {
-                progressBar.Invoke(new Action(() => progressBar.Value = pos));
+                control.Invoke(change);
             }
             else
             {
-                progressBar.Value = pos;
+                change();
             }
         }
     }
