@@ -132,12 +132,12 @@ namespace usb_utils
         }
 
         /// <summary>
-        /// Keys of a mode never written: 26 zero key bytes, the turbo block from version 0x0119
-        /// and the mouse-sensitivity byte from 0x011B.
+        /// Keys of a mode never written: a zero key byte for every slot, the turbo block from
+        /// version 0x0119 and the mouse-sensitivity byte from 0x011B.
         /// </summary>
         private byte[] blankKeys()
         {
-            List<byte> keys = new List<byte>(new byte[26]);
+            List<byte> keys = new List<byte>(new byte[BindingKey.ValKeys.VAL_KEY_MAX]);
             if (version >= 0x0119)
             {
                 keys.AddRange(new byte[] { 2, 0, 0, 0, 0, 0 });

@@ -683,27 +683,27 @@ namespace KeyRedefinition
             {
                 bindingKeys = pS3Form.bindingKeys;
                 ctrl = pS3Form;
-                // Mode ids sent to the device: PS3 1, PS4 2, Xbox 3, Switch 4. If no tab matches,
+                // The mode byte sent to the device is the page's DeviceType. If no tab matches,
                 // buffer[0] stays 0.
-                buffer[0] = 1;
+                buffer[0] = (byte)DalreriaDevice.DeviceType.DEVICE_PS3;
             }
             else if (mainTabs.SelectedTab == tabPS4)
             {
                 bindingKeys = pS4Form.bindingKeys;
                 ctrl = pS4Form;
-                buffer[0] = 2;
+                buffer[0] = (byte)DalreriaDevice.DeviceType.DEVICE_PS4;
             }
             else if (mainTabs.SelectedTab == tabSwitch)
             {
                 bindingKeys = switchForm.bindingKeys;
                 ctrl = switchForm;
-                buffer[0] = 4;
+                buffer[0] = (byte)DalreriaDevice.DeviceType.DEVICE_SWITCH;
             }
             else if (mainTabs.SelectedTab == tabXbox)
             {
                 bindingKeys = xBoxForm.bindingKeys;
                 ctrl = xBoxForm;
-                buffer[0] = 3;
+                buffer[0] = (byte)DalreriaDevice.DeviceType.DEVICE_XBOX;
             }
 
             int j = 1;
