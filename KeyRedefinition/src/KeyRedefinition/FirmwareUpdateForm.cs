@@ -189,11 +189,10 @@ namespace KeyRedefinition
         /// </summary>
         private uint getFileDeviceType(byte[] fileData)
         {
-            uint deviceType = (uint)((fileData[FILE_TYPE_INFO_OFFSET + 0] & 0x00ff) |
-                                    ((fileData[FILE_TYPE_INFO_OFFSET + 1] & 0x00ff) << 8) |
-                                    ((fileData[FILE_TYPE_INFO_OFFSET + 2] & 0x00ff) << 16) |
-                                    ((fileData[FILE_TYPE_INFO_OFFSET + 3] & 0x00ff) << 24));
-            return deviceType;
+            return (uint)((fileData[FILE_TYPE_INFO_OFFSET + 0] & 0x00ff) |
+                         ((fileData[FILE_TYPE_INFO_OFFSET + 1] & 0x00ff) << 8) |
+                         ((fileData[FILE_TYPE_INFO_OFFSET + 2] & 0x00ff) << 16) |
+                         ((fileData[FILE_TYPE_INFO_OFFSET + 3] & 0x00ff) << 24));
         }
         private string getFileDeviceTypeString(byte[] fileData)
         {
@@ -237,8 +236,7 @@ namespace KeyRedefinition
             int verMajor = fileData[FILE_FIRMWARE_VERSION_OFFSET + 1] & 0x00ff;
             int verMinor = fileData[FILE_FIRMWARE_VERSION_OFFSET + 0] & 0x00ff;
 
-            string verstring = string.Format("{0:X}", verMajor) + "." + string.Format("{0:X2}", verMinor);
-            return verstring;
+            return string.Format("{0:X}", verMajor) + "." + string.Format("{0:X2}", verMinor);
         }
 
         private byte[] getFileBytes(string filepath)
@@ -563,8 +561,7 @@ namespace KeyRedefinition
             // The update runs off the UI thread, so its Sleep calls do not freeze the form. A click
             // while it runs starts no second one.
             if (updateThread != null && updateThread.IsAlive) return;
-            System.Threading.ThreadStart start = new System.Threading.ThreadStart(firmwareUpdateThread);
-            updateThread = new System.Threading.Thread(start);
+            updateThread = new System.Threading.Thread(firmwareUpdateThread);
             updateThread.Start();
         }
         #endregion

@@ -385,7 +385,7 @@ namespace KeyRedefinition
             // slot's binding.
             if (status == Status.display || status == Status.none)
             {
-                Point MousePoint = new Point(Control.MousePosition.X, Control.MousePosition.Y);
+                Point MousePoint = Control.MousePosition;
                 if (e.KeyCode == Keys.LButton)
                 {
                     bool isInControl = false;
@@ -722,7 +722,7 @@ namespace KeyRedefinition
                     buffer[j++] = 0;
                     continue;
                 }
-                buffer[j++] = (byte)KeyMap.keyboardMouseMap[keyboardMouseKeys];
+                buffer[j++] = KeyMap.keyboardMouseMap[keyboardMouseKeys];
 
             }
 

@@ -57,7 +57,6 @@ namespace Utils
             // Each zero character closes one name. Text after the last zero is never added.
             for (int i = 0; i < buf.Length; i++)
             {
-                sb.AppendFormat("");
                 if (buf[i] != 0)
                 {
                     sb.Append(buf[i]);
@@ -96,7 +95,6 @@ namespace Utils
             List<string> list = new List<string>();
             for (int i = 0; i < buf.Length; i++)
             {
-                sb.AppendFormat("");
                 if (buf[i] != 0)
                 {
                     sb.Append(buf[i]);

@@ -146,7 +146,7 @@ namespace usb_utils
                     count--;
                 }
             }
-            return null; ;
+            return null;
         }
 
 
