@@ -489,12 +489,12 @@ namespace KeyRedefinition
             tooltipAutoHideTimer.Stop();
             toolTip.Hide(ctrl);
         }
-        private void toolstripMenuItemSetChecked(bool checked1, bool checked2, bool checked3, bool checked4)
+        private void toolstripMenuItemSetChecked(bool ps3Checked, bool ps4Checked, bool switchChecked, bool xboxChecked)
         {
-            pS3ToolStripMenuItem.Checked = checked1;
-            pS4ToolStripMenuItem.Checked = checked2;
-            switchToolStripMenuItem.Checked = checked3;
-            xboxToolStripMenuItem.Checked = checked4;
+            pS3ToolStripMenuItem.Checked = ps3Checked;
+            pS4ToolStripMenuItem.Checked = ps4Checked;
+            switchToolStripMenuItem.Checked = switchChecked;
+            xboxToolStripMenuItem.Checked = xboxChecked;
         }
 
         /// <summary>
@@ -764,14 +764,14 @@ namespace KeyRedefinition
             
 
             int dz_th = deviceFormCommon.silderFormDeadZone.posValue;
-            int dz_tz = 32;
+            int dz_filter = 32;
 
             if (dalreriaDevice != null)
             {
                 // The dead zone is written first, with a 300 ms pause before the key write. The
                 // keys are written even if the dead-zone write failed, and success is reported
                 // only when both writes succeeded.
-                bool deadZoneWritten = dalreriaDevice.dalreriaWriteDeadZone(dz_th, dz_tz);
+                bool deadZoneWritten = dalreriaDevice.dalreriaWriteDeadZone(dz_th, dz_filter);
                 Thread.Sleep(300);
 
                 if (dalreriaDevice.dalreriaWriteKeys(buffer) && deadZoneWritten)
